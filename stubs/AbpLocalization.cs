@@ -35,7 +35,7 @@ namespace Volo.Abp.Localization
     {
         public LocalizationResource Add<TResource>(string defaultCultureName)
         {
-            var resource = new LocalizationResource(typeof(TResource), defaultCultureName);
+            var resource = new LocalizationResource(defaultCultureName);
             foreach (var attribute in typeof(TResource).GetCustomAttributes<InheritResourceAttribute>())
             {
                 resource.AddBaseTypes(attribute.ResourceTypes);
@@ -46,9 +46,8 @@ namespace Volo.Abp.Localization
         }
     }
 
-    public class LocalizationResource(Type resourceType, string defaultCultureName)
+    public class LocalizationResource(string defaultCultureName)
     {
-        public Type ResourceType { get; } = resourceType;
         public string DefaultCultureName { get; } = defaultCultureName;
         public List<Type> BaseResourceTypes { get; } = new();
         public List<string> VirtualJsonPaths { get; } = new();

@@ -9,28 +9,19 @@ namespace ZENVELIX.TaskMgmtSvc.Tests;
 
 public class CommonTests
 {
-    private static readonly DateTime AssignedOn = new(2026, 1, 1, 22, 0, 0, DateTimeKind.Utc);
-
     [Fact]
-    public void ResponseTime_adds_hours_for_Hours_and_days_for_any_other_unit()
+    public void Due_date_adds_hours_for_Hours_and_days_for_any_other_unit_in_ResponseTime_and_its_dto()
     {
-        DateTime DueDate(ResponseTimeUnit unit) =>
-            new ResponseTime { ResponseTimeUnit = unit, Duration = 5 }.GetDueDate(AssignedOn);
+        var assignedOn = new DateTime(2026, 1, 1, 22, 0, 0, DateTimeKind.Utc);
+        var inHours = new DateTime(2026, 1, 2, 3, 0, 0, DateTimeKind.Utc);
+        var inDays = new DateTime(2026, 1, 6, 22, 0, 0, DateTimeKind.Utc);
 
-        Assert.Equal(new DateTime(2026, 1, 2, 3, 0, 0, DateTimeKind.Utc), DueDate(ResponseTimeUnit.Hours));
-        Assert.Equal(new DateTime(2026, 1, 6, 22, 0, 0, DateTimeKind.Utc), DueDate(ResponseTimeUnit.Days));
-        Assert.Equal(new DateTime(2026, 1, 6, 22, 0, 0, DateTimeKind.Utc), DueDate(ResponseTimeUnit.None));
-    }
-
-    [Fact]
-    public void ResponseTimeDto_follows_the_same_rule()
-    {
-        DateTime DueDate(ResponseTimeUnit unit) =>
-            new ResponseTimeDto { responseTimeUnit = unit, duration = 5 }.GetDueDate(AssignedOn);
-
-        Assert.Equal(new DateTime(2026, 1, 2, 3, 0, 0, DateTimeKind.Utc), DueDate(ResponseTimeUnit.Hours));
-        Assert.Equal(new DateTime(2026, 1, 6, 22, 0, 0, DateTimeKind.Utc), DueDate(ResponseTimeUnit.Days));
-        Assert.Equal(new DateTime(2026, 1, 6, 22, 0, 0, DateTimeKind.Utc), DueDate(ResponseTimeUnit.None));
+        foreach (var (unit, expected) in new[]
+                 { (ResponseTimeUnit.Hours, inHours), (ResponseTimeUnit.Days, inDays), (ResponseTimeUnit.None, inDays) })
+        {
+            Assert.Equal(expected, new ResponseTime { ResponseTimeUnit = unit, Duration = 5 }.GetDueDate(assignedOn));
+            Assert.Equal(expected, new ResponseTimeDto { responseTimeUnit = unit, duration = 5 }.GetDueDate(assignedOn));
+        }
     }
 
     [Fact]
