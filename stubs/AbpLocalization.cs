@@ -99,7 +99,8 @@ namespace Volo.Abp.Localization
                 }
 
                 using var stream = file.CreateReadStream();
-                var root = JsonDocument.Parse(stream).RootElement;
+                using var document = JsonDocument.Parse(stream);
+                var root = document.RootElement;
                 var culture = root.GetProperty("culture").GetString()!;
                 if (!_textsByCulture.TryGetValue(culture, out var texts))
                 {
