@@ -12,4 +12,13 @@ namespace ZENVELIX.TaskMgmtSvc.Common
         public AppServiceEnum AppService { get; set; }
 
     }
+
+    /// <summary>
+    /// Pairs a service identifier with a module; both properties are settable.
+    /// </summary>
+    public class taskModule
+    {
+        public AppServiceEnum appService { get; set; }
+        public ModuleObjNew module { get; set; }
+    }
 }
