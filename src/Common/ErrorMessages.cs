@@ -13,9 +13,9 @@ public class ErrorMessages
     public Dictionary<string, string> LocalError { set; get; }
 
     public ErrorMessages() { }
-    public override string ToString() => $"{ServiceName}" + this.Code;
+    public override string ToString() => ServiceName + this.Code;
 
-    public string Value() => $"{ServiceName}" + this.ErrorMessage;
+    public string Value() => ServiceName + this.ErrorMessage;
     /// <summary>
     /// Throws KeyNotFoundException if the language key is absent or LocalError is null.
     /// </summary>
