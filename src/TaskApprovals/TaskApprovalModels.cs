@@ -14,8 +14,7 @@ namespace ZENVELIX.TaskMgmtSvc.TaskApprovals
     }
 
     /// <summary>
-    /// Employee is meant to carry data when IsEmployee is true; the shown code does not enforce
-    /// this.
+    /// Employee is meant to carry data when IsEmployee is true; nothing here enforces this.
     /// </summary>
     public class AssignedToObj
     {
